@@ -11,6 +11,17 @@ namespace LorsaVo
         /// </summary>
         public DesClass Dess = new DesClass();
 
+        public UpDate()
+        {
+            InitializeComponent();
+        }
+
+        [System.STAThread]
+        static void Main()
+        {
+            Application.Run(new UpDate());
+        }
+
         private System.Windows.Forms.StatusStrip statusStrip1;
         private System.Windows.Forms.ToolStripProgressBar progressBar1;
         private System.Windows.Forms.ToolStripStatusLabel txt_state;

@@ -1,0 +1,6 @@
+namespace LorsaVo
+{
+    public class DesClass
+    {
+    }
+}
